@@ -32,8 +32,8 @@ namespace Colorimetry.Data
 		public static Color LemonGinger => new Color("#ac9e22");
 
 		/// <summary>
-		/// Lemon, LemonGlacier and LemonLime differ only in their first two digits (ff, fd, e3 =
-		/// 255, 253, 227), with green at ff and blue at 00 in all three.
+		/// LemonGlacier and LemonLime differ only in their first two digits (fd, e3 = 253, 227),
+		/// with green at ff and blue at 00 in both. Lemon "#fff700" has red ff and green f7 = 247.
 		/// </summary>
 		public static Color LemonGlacier => new Color("#fdff00");
 

@@ -113,8 +113,8 @@ namespace Colorimetry.Data
 		public static Color PersianRose { get { return new Color("#fe28a2"); } }
 		public static Color Persimmon { get { return new Color("#ec5800"); } }
 		/// <summary>
-		/// Peru, PapayaWhip, PeachPuff, Pink, PowderBlue, Purple and the other members named after
-		/// CSS keywords hold the same six digits as those keywords. Plum is the exception.
+		/// Peru, PapayaWhip, PeachPuff, Pink, PowderBlue and Purple hold the same six digits as the
+		/// CSS keywords of those names. Not every such name does: Plum, Orange and Violet differ.
 		/// </summary>
 		public static Color Peru { get { return new Color("#cd853f"); } }
 		public static Color PeruTan { get { return new Color("#7f3a02"); } }
@@ -168,7 +168,7 @@ namespace Colorimetry.Data
 		public static Color Platinum { get { return new Color("#e5e4e2"); } }
 		/// <summary>
 		/// Plum is #8e4585, a darker value than CSS plum (#dda0dd, found here as PalePlum). Code
-		/// that swaps CSS keywords for these members gets a different colour for this one name.
+		/// that swaps CSS keywords for these members gets a different colour for this name.
 		/// </summary>
 		public static Color Plum { get { return new Color("#8e4585"); } }
 		public static Color PlumpPurple { get { return new Color("#5946b2"); } }
