@@ -1,5 +1,4 @@
 using Colorimetry.Spaces;
-using ResourceLab.Base;
 using System.Numerics;
 
 namespace Colorimetry.Data

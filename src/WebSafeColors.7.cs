@@ -1,5 +1,3 @@
-using ResourceLab;
-using ResourceLab.Collections;
 using System.Runtime.CompilerServices;
 
 namespace Colorimetry.Data

@@ -1,11 +1,3 @@
-using Magico;
-
-using ResourceLab.Display;
-
-using Textify;
-
-
-
 namespace Colorimetry.Data
 {
 	/// <summary>This static class represents the set of colors that are visually
